@@ -1,0 +1,13 @@
+// Stand-in for Volo.Abp.ExceptionHandling, which NuGet does not serve here.
+using System;
+using System.Collections.Generic;
+
+namespace Volo.Abp.Localization.ExceptionHandling;
+
+public class AbpExceptionLocalizationOptions
+{
+    public Dictionary<string, Type> ErrorCodeNamespaceMappings { get; } = new();
+
+    public void MapCodeNamespace(string errorCodeNamespace, Type type) =>
+        ErrorCodeNamespaceMappings[errorCodeNamespace] = type;
+}
